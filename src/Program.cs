@@ -1,4 +1,4 @@
-// The start: does Unity's part, playing a frame per letter of args[0].
+// Does Unity's part, playing a frame per letter of args[0].
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
